@@ -6,6 +6,843 @@ namespace Torrimex.Navsuite.Data.LocalData {
     ///</summary>
     public partial class EntertainmentApplicationData : global::System.Data.DataSet {
         
+        private ModeDataTable tableMode;
+        
+        private PlayerStateDataTable tablePlayerState;
+        
+        private TrackDataTable tableTrack;
+        
+        private AlbumDataTable tableAlbum;
+        
+        private ArtistDataTable tableArtist;
+        
+        private GenreDataTable tableGenre;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public EntertainmentApplicationData() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ModeDataTable Mode {
+            get {
+                return this.tableMode;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PlayerStateDataTable PlayerState {
+            get {
+                return this.tablePlayerState;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TrackDataTable Track {
+            get {
+                return this.tableTrack;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AlbumDataTable Album {
+            get {
+                return this.tableAlbum;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ArtistDataTable Artist {
+            get {
+                return this.tableArtist;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GenreDataTable Genre {
+            get {
+                return this.tableGenre;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            EntertainmentApplicationData cln = ((EntertainmentApplicationData)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableMode = ((ModeDataTable)(base.Tables["Mode"]));
+            if ((this.tableMode != null)) {
+                this.tableMode.InitVars();
+            }
+            this.tablePlayerState = ((PlayerStateDataTable)(base.Tables["PlayerState"]));
+            if ((this.tablePlayerState != null)) {
+                this.tablePlayerState.InitVars();
+            }
+            this.tableTrack = ((TrackDataTable)(base.Tables["Track"]));
+            if ((this.tableTrack != null)) {
+                this.tableTrack.InitVars();
+            }
+            this.tableAlbum = ((AlbumDataTable)(base.Tables["Album"]));
+            if ((this.tableAlbum != null)) {
+                this.tableAlbum.InitVars();
+            }
+            this.tableArtist = ((ArtistDataTable)(base.Tables["Artist"]));
+            if ((this.tableArtist != null)) {
+                this.tableArtist.InitVars();
+            }
+            this.tableGenre = ((GenreDataTable)(base.Tables["Genre"]));
+            if ((this.tableGenre != null)) {
+                this.tableGenre.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "EntertainmentApplicationData";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/EntertainmentApplicationData.xsd";
+            this.tableMode = new ModeDataTable();
+            base.Tables.Add(this.tableMode);
+            this.tablePlayerState = new PlayerStateDataTable();
+            base.Tables.Add(this.tablePlayerState);
+            this.tableTrack = new TrackDataTable();
+            base.Tables.Add(this.tableTrack);
+            this.tableAlbum = new AlbumDataTable();
+            base.Tables.Add(this.tableAlbum);
+            this.tableArtist = new ArtistDataTable();
+            base.Tables.Add(this.tableArtist);
+            this.tableGenre = new GenreDataTable();
+            base.Tables.Add(this.tableGenre);
+            base.Relations.Add(new global::System.Data.DataRelation("AlbumTrack", new global::System.Data.DataColumn[] {
+                            this.tableAlbum.AlbumIDColumn}, new global::System.Data.DataColumn[] {
+                            this.tableTrack.AlbumIDColumn}, false));
+            base.Relations.Add(new global::System.Data.DataRelation("ArtistAlbum", new global::System.Data.DataColumn[] {
+                            this.tableArtist.ArtistNameColumn}, new global::System.Data.DataColumn[] {
+                            this.tableAlbum.ArtistColumn}, false));
+            base.Relations.Add(new global::System.Data.DataRelation("GenreAlbum", new global::System.Data.DataColumn[] {
+                            this.tableGenre.GenreColumn}, new global::System.Data.DataColumn[] {
+                            this.tableAlbum.GenreColumn}, false));
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ModeDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnCurrentUIMode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ModeDataTable() {
+                this.TableName = "Mode";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentUIModeColumn {
+                get {
+                    return this.columnCurrentUIMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCurrentUIMode = base.Columns["CurrentUIMode"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCurrentUIMode = new global::System.Data.DataColumn("CurrentUIMode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentUIMode);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ModeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ModeRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PlayerStateDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnMute;
+            
+            private global::System.Data.DataColumn columnRepeat;
+            
+            private global::System.Data.DataColumn columnShuffle;
+            
+            private global::System.Data.DataColumn columnVolumePercent;
+            
+            private global::System.Data.DataColumn columnMediaDuration;
+            
+            private global::System.Data.DataColumn columnMediaCurrentPosition;
+            
+            private global::System.Data.DataColumn columnPlayState;
+            
+            private global::System.Data.DataColumn columnCurrentAlbumName;
+            
+            private global::System.Data.DataColumn columnCurrentTrackName;
+            
+            private global::System.Data.DataColumn columnCurrentArtistName;
+            
+            private global::System.Data.DataColumn columnNowPlayingImageURL;
+            
+            private global::System.Data.DataColumn columnCurrentGenre;
+            
+            private global::System.Data.DataColumn columnCurrentLabel;
+            
+            private global::System.Data.DataColumn columnCurrentReleaseDate;
+            
+            private global::System.Data.DataColumn columnNowPlayingImageURLSmall;
+            
+            private global::System.Data.DataColumn columnCurrentTrackNumber;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PlayerStateDataTable() {
+                this.TableName = "PlayerState";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MuteColumn {
+                get {
+                    return this.columnMute;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RepeatColumn {
+                get {
+                    return this.columnRepeat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShuffleColumn {
+                get {
+                    return this.columnShuffle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumePercentColumn {
+                get {
+                    return this.columnVolumePercent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MediaDurationColumn {
+                get {
+                    return this.columnMediaDuration;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MediaCurrentPositionColumn {
+                get {
+                    return this.columnMediaCurrentPosition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlayStateColumn {
+                get {
+                    return this.columnPlayState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentAlbumNameColumn {
+                get {
+                    return this.columnCurrentAlbumName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentTrackNameColumn {
+                get {
+                    return this.columnCurrentTrackName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentArtistNameColumn {
+                get {
+                    return this.columnCurrentArtistName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NowPlayingImageURLColumn {
+                get {
+                    return this.columnNowPlayingImageURL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentGenreColumn {
+                get {
+                    return this.columnCurrentGenre;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentLabelColumn {
+                get {
+                    return this.columnCurrentLabel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentReleaseDateColumn {
+                get {
+                    return this.columnCurrentReleaseDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NowPlayingImageURLSmallColumn {
+                get {
+                    return this.columnNowPlayingImageURLSmall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrentTrackNumberColumn {
+                get {
+                    return this.columnCurrentTrackNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMute = base.Columns["Mute"];
+                this.columnRepeat = base.Columns["Repeat"];
+                this.columnShuffle = base.Columns["Shuffle"];
+                this.columnVolumePercent = base.Columns["VolumePercent"];
+                this.columnMediaDuration = base.Columns["MediaDuration"];
+                this.columnMediaCurrentPosition = base.Columns["MediaCurrentPosition"];
+                this.columnPlayState = base.Columns["PlayState"];
+                this.columnCurrentAlbumName = base.Columns["CurrentAlbumName"];
+                this.columnCurrentTrackName = base.Columns["CurrentTrackName"];
+                this.columnCurrentArtistName = base.Columns["CurrentArtistName"];
+                this.columnNowPlayingImageURL = base.Columns["NowPlayingImageURL"];
+                this.columnCurrentGenre = base.Columns["CurrentGenre"];
+                this.columnCurrentLabel = base.Columns["CurrentLabel"];
+                this.columnCurrentReleaseDate = base.Columns["CurrentReleaseDate"];
+                this.columnNowPlayingImageURLSmall = base.Columns["NowPlayingImageURLSmall"];
+                this.columnCurrentTrackNumber = base.Columns["CurrentTrackNumber"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMute = new global::System.Data.DataColumn("Mute", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMute);
+                this.columnRepeat = new global::System.Data.DataColumn("Repeat", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepeat);
+                this.columnShuffle = new global::System.Data.DataColumn("Shuffle", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShuffle);
+                this.columnVolumePercent = new global::System.Data.DataColumn("VolumePercent", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVolumePercent);
+                this.columnMediaDuration = new global::System.Data.DataColumn("MediaDuration", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMediaDuration);
+                this.columnMediaCurrentPosition = new global::System.Data.DataColumn("MediaCurrentPosition", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMediaCurrentPosition);
+                this.columnPlayState = new global::System.Data.DataColumn("PlayState", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlayState);
+                this.columnCurrentAlbumName = new global::System.Data.DataColumn("CurrentAlbumName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentAlbumName);
+                this.columnCurrentTrackName = new global::System.Data.DataColumn("CurrentTrackName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentTrackName);
+                this.columnCurrentArtistName = new global::System.Data.DataColumn("CurrentArtistName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentArtistName);
+                this.columnNowPlayingImageURL = new global::System.Data.DataColumn("NowPlayingImageURL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNowPlayingImageURL);
+                this.columnCurrentGenre = new global::System.Data.DataColumn("CurrentGenre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentGenre);
+                this.columnCurrentLabel = new global::System.Data.DataColumn("CurrentLabel", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentLabel);
+                this.columnCurrentReleaseDate = new global::System.Data.DataColumn("CurrentReleaseDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentReleaseDate);
+                this.columnNowPlayingImageURLSmall = new global::System.Data.DataColumn("NowPlayingImageURLSmall", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNowPlayingImageURLSmall);
+                this.columnCurrentTrackNumber = new global::System.Data.DataColumn("CurrentTrackNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrentTrackNumber);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PlayerStateRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PlayerStateRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TrackDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnNumber;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnLength;
+            
+            private global::System.Data.DataColumn columnAlbumID;
+            
+            private global::System.Data.DataColumn columnURL;
+            
+            private global::System.Data.DataColumn columnGenre;
+            
+            private global::System.Data.DataColumn columnArtist;
+            
+            private global::System.Data.DataColumn columnRecord;
+            
+            private global::System.Data.DataColumn columnStatus;
+            
+            private global::System.Data.DataColumn columnCDDBID;
+            
+            private global::System.Data.DataColumn columnDuration;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrackDataTable() {
+                this.TableName = "Track";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberColumn {
+                get {
+                    return this.columnNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LengthColumn {
+                get {
+                    return this.columnLength;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlbumIDColumn {
+                get {
+                    return this.columnAlbumID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn URLColumn {
+                get {
+                    return this.columnURL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenreColumn {
+                get {
+                    return this.columnGenre;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtistColumn {
+                get {
+                    return this.columnArtist;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordColumn {
+                get {
+                    return this.columnRecord;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StatusColumn {
+                get {
+                    return this.columnStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CDDBIDColumn {
+                get {
+                    return this.columnCDDBID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DurationColumn {
+                get {
+                    return this.columnDuration;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNumber = base.Columns["Number"];
+                this.columnName = base.Columns["Name"];
+                this.columnLength = base.Columns["Length"];
+                this.columnAlbumID = base.Columns["AlbumID"];
+                this.columnURL = base.Columns["URL"];
+                this.columnGenre = base.Columns["Genre"];
+                this.columnArtist = base.Columns["Artist"];
+                this.columnRecord = base.Columns["Record"];
+                this.columnStatus = base.Columns["Status"];
+                this.columnCDDBID = base.Columns["CDDBID"];
+                this.columnDuration = base.Columns["Duration"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNumber);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnLength = new global::System.Data.DataColumn("Length", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLength);
+                this.columnAlbumID = new global::System.Data.DataColumn("AlbumID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlbumID);
+                this.columnURL = new global::System.Data.DataColumn("URL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnURL);
+                this.columnGenre = new global::System.Data.DataColumn("Genre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenre);
+                this.columnArtist = new global::System.Data.DataColumn("Artist", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArtist);
+                this.columnRecord = new global::System.Data.DataColumn("Record", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecord);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.columnCDDBID = new global::System.Data.DataColumn("CDDBID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCDDBID);
+                this.columnDuration = new global::System.Data.DataColumn("Duration", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDuration);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TrackRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TrackRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AlbumDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnImage;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnArtist;
+            
+            private global::System.Data.DataColumn columnGenre;
+            
+            private global::System.Data.DataColumn columnAlbumID;
+            
+            private global::System.Data.DataColumn columnImageURL;
+            
+            private global::System.Data.DataColumn columnPlaylistDisplayByAlbum;
+            
+            private global::System.Data.DataColumn columnLabel;
+            
+            private global::System.Data.DataColumn columnReleaseDate;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlbumDataTable() {
+                this.TableName = "Album";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageColumn {
+                get {
+                    return this.columnImage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtistColumn {
+                get {
+                    return this.columnArtist;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenreColumn {
+                get {
+                    return this.columnGenre;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlbumIDColumn {
+                get {
+                    return this.columnAlbumID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageURLColumn {
+                get {
+                    return this.columnImageURL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlaylistDisplayByAlbumColumn {
+                get {
+                    return this.columnPlaylistDisplayByAlbum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LabelColumn {
+                get {
+                    return this.columnLabel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReleaseDateColumn {
+                get {
+                    return this.columnReleaseDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnImage = base.Columns["Image"];
+                this.columnName = base.Columns["Name"];
+                this.columnArtist = base.Columns["Artist"];
+                this.columnGenre = base.Columns["Genre"];
+                this.columnAlbumID = base.Columns["AlbumID"];
+                this.columnImageURL = base.Columns["ImageURL"];
+                this.columnPlaylistDisplayByAlbum = base.Columns["PlaylistDisplayByAlbum"];
+                this.columnLabel = base.Columns["Label"];
+                this.columnReleaseDate = base.Columns["ReleaseDate"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnImage = new global::System.Data.DataColumn("Image", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImage);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnArtist = new global::System.Data.DataColumn("Artist", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArtist);
+                this.columnGenre = new global::System.Data.DataColumn("Genre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenre);
+                this.columnAlbumID = new global::System.Data.DataColumn("AlbumID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlbumID);
+                this.columnImageURL = new global::System.Data.DataColumn("ImageURL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageURL);
+                this.columnPlaylistDisplayByAlbum = new global::System.Data.DataColumn("PlaylistDisplayByAlbum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlaylistDisplayByAlbum);
+                this.columnLabel = new global::System.Data.DataColumn("Label", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLabel);
+                this.columnReleaseDate = new global::System.Data.DataColumn("ReleaseDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReleaseDate);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("EntertainmentApplicationDataKey1", new global::System.Data.DataColumn[] {
+                                this.columnAlbumID}, true));
+                this.columnAlbumID.AllowDBNull = false;
+                this.columnAlbumID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlbumRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlbumRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ArtistDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnArtistName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ArtistDataTable() {
+                this.TableName = "Artist";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtistNameColumn {
+                get {
+                    return this.columnArtistName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnArtistName = base.Columns["ArtistName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnArtistName = new global::System.Data.DataColumn("ArtistName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArtistName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("EntertainmentApplicationDataKey2", new global::System.Data.DataColumn[] {
+                                this.columnArtistName}, true));
+                this.columnArtistName.AllowDBNull = false;
+                this.columnArtistName.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ArtistRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ArtistRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class GenreDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnGenre;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenreDataTable() {
+                this.TableName = "Genre";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenreColumn {
+                get {
+                    return this.columnGenre;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnGenre = base.Columns["Genre"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnGenre = new global::System.Data.DataColumn("Genre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenre);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("EntertainmentApplicationDataKey3", new global::System.Data.DataColumn[] {
+                                this.columnGenre}, true));
+                this.columnGenre.AllowDBNull = false;
+                this.columnGenre.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GenreRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GenreRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ModeRow : global::System.Data.DataRow {
+            
+            private ModeDataTable tableMode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ModeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMode = ((ModeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CurrentUIMode {
+                get {
+                    try {
+                        return ((string)(this[this.tableMode.CurrentUIModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CurrentUIMode\' in table \'Mode\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMode.CurrentUIModeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrentUIModeNull() {
+                return this.IsNull(this.tableMode.CurrentUIModeColumn);
+            }
+        }
+        
         public partial class ModeRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -968,6 +1805,56 @@ namespace Torrimex.Navsuite.Data.LocalData {
                 return this.IsNull(this.tableAlbum.ReleaseDateColumn);
             }
          }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ArtistRow : global::System.Data.DataRow {
+            
+            private ArtistDataTable tableArtist;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ArtistRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableArtist = ((ArtistDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ArtistName {
+                get {
+                    return ((string)(this[this.tableArtist.ArtistNameColumn]));
+                }
+                set {
+                    this[this.tableArtist.ArtistNameColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class GenreRow : global::System.Data.DataRow {
+            
+            private GenreDataTable tableGenre;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GenreRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGenre = ((GenreDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Genre {
+                get {
+                    return ((string)(this[this.tableGenre.GenreColumn]));
+                }
+                set {
+                    this[this.tableGenre.GenreColumn] = value;
+                }
+            }
+        }
     }
 }
 
