@@ -1075,6 +1075,26 @@ namespace Torrimex.Navsuite.Data.GlobalData {
                     this[this.tableAlbum.PortableDriveColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrackAlbumGenreRow TrackAlbumGenreRow {
+                get {
+                    return ((TrackAlbumGenreRow)(this.GetParentRow(this.Table.ParentRelations["AlbumGenreID"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["AlbumGenreID"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGenreIDNull() {
+                return this.IsNull(this.tableAlbum.GenreIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGenreIDNull() {
+                this[this.tableAlbum.GenreIDColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>
@@ -2037,6 +2057,31 @@ namespace Torrimex.Navsuite.Data.GlobalData {
                 set {
                     this[this.tableTrackAlbumArtist.ArtistIDColumn] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ArtistRow ArtistRow {
+                get {
+                    return ((ArtistRow)(this.GetParentRow(this.Table.ParentRelations["ArtistTrackAlbumArtist"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["ArtistTrackAlbumArtist"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsArtistIDNull() {
+                return this.IsNull(this.tableTrackAlbumArtist.ArtistIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetArtistIDNull() {
+                this[this.tableTrackAlbumArtist.ArtistIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrackRow[] GetTrackRows() {
+                return ((TrackRow[])(this.GetChildRows(this.Table.ChildRelations["TrackArtistID"])));
             }
         }
     }

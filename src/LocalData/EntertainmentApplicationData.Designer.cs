@@ -1804,6 +1804,16 @@ namespace Torrimex.Navsuite.Data.LocalData {
             public bool IsReleaseDateNull() {
                 return this.IsNull(this.tableAlbum.ReleaseDateColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReleaseDateNull() {
+                this[this.tableAlbum.ReleaseDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrackRow[] GetTrackRows() {
+                return ((TrackRow[])(this.GetChildRows(this.Table.ChildRelations["AlbumTrack"])));
+            }
          }
         
         /// <summary>

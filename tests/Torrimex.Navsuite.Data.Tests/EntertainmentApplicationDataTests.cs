@@ -74,6 +74,7 @@ namespace Torrimex.Navsuite.Data.Tests
             var album = (EntertainmentApplicationData.AlbumRow)data.Album.Rows[0];
             var track = (EntertainmentApplicationData.TrackRow)data.Track.Rows[0];
             Assert.Same(album, track.AlbumRow);
+            Assert.Same(track, Assert.Single(album.GetTrackRows()));
             Assert.Equal("Quartet", album.ArtistRow.ArtistName);
             Assert.Equal("Jazz", album.GenreRow.Genre);
 
@@ -85,6 +86,8 @@ namespace Torrimex.Navsuite.Data.Tests
             Assert.Null(other.GenreRow);
             track.AlbumRow = other;
             Assert.Equal("A2", track.AlbumID);
+            Assert.Same(track, Assert.Single(other.GetTrackRows()));
+            Assert.Empty(album.GetTrackRows());
         }
 
         [Fact]

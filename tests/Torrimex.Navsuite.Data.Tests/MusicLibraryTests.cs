@@ -166,10 +166,13 @@ namespace Torrimex.Navsuite.Data.Tests
             Assert.Equal(2, albumGenre.GetTrackRows().Length);
             Assert.Same(album, Assert.Single(albumGenre.GetAlbumRows()));
             Assert.Same(albumGenre, first.TrackAlbumGenreRow);
+            Assert.Same(albumGenre, album.TrackAlbumGenreRow);
 
             var artist = (MusicLibrary.ArtistRow)library.Artist.Rows[0];
             var albumArtist = Assert.Single(artist.GetTrackAlbumArtistRows());
             Assert.All(library.Track.Rows.Cast<MusicLibrary.TrackRow>(), t => Assert.Same(albumArtist, t.TrackAlbumArtistRow));
+            Assert.Same(artist, albumArtist.ArtistRow);
+            Assert.Equal(new[] { 1001, 1002 }, albumArtist.GetTrackRows().Select(t => t.TrackID).OrderBy(id => id));
         }
 
         [Fact]
