@@ -251,6 +251,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                AlbumDataTable cln = ((AlbumDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAlbumID = base.Columns["AlbumID"];
                 this.columnGenreID = base.Columns["GenreID"];
@@ -402,6 +409,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TrackDataTable cln = ((TrackDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTrackID = base.Columns["TrackID"];
                 this.columnNumber = base.Columns["Number"];
@@ -499,6 +513,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PlayListDataTable cln = ((PlayListDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPlayListID = base.Columns["PlayListID"];
                 this.columnName = base.Columns["Name"];
@@ -581,6 +602,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PlayListTrackDataTable cln = ((PlayListTrackDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPlayListID = base.Columns["PlayListID"];
                 this.columnTrackID = base.Columns["TrackID"];
@@ -648,6 +676,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                GenreDataTable cln = ((GenreDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnGenreID = base.Columns["GenreID"];
                 this.columnGenre = base.Columns["Genre"];
@@ -706,6 +741,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
                 get {
                     return this.columnArtistName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ArtistDataTable cln = ((ArtistDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -815,6 +857,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                VideoDataTable cln = ((VideoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnVideoID = base.Columns["VideoID"];
                 this.columnTitle = base.Columns["Title"];
@@ -900,6 +949,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TrackAlbumGenreDataTable cln = ((TrackAlbumGenreDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTrackAlbumGenreID = base.Columns["TrackAlbumGenreID"];
                 this.columnGenreID = base.Columns["GenreID"];
@@ -961,6 +1017,13 @@ namespace Torrimex.Navsuite.Data.GlobalData {
                 get {
                     return this.columnArtistID;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TrackAlbumArtistDataTable cln = ((TrackAlbumArtistDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -154,6 +154,13 @@ namespace Torrimex.Navsuite.Data.LocalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ModeDataTable cln = ((ModeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnCurrentUIMode = base.Columns["CurrentUIMode"];
             }
@@ -331,6 +338,13 @@ namespace Torrimex.Navsuite.Data.LocalData {
                 get {
                     return this.columnCurrentTrackNumber;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PlayerStateDataTable cln = ((PlayerStateDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -514,6 +528,13 @@ namespace Torrimex.Navsuite.Data.LocalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TrackDataTable cln = ((TrackDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnNumber = base.Columns["Number"];
                 this.columnName = base.Columns["Name"];
@@ -661,6 +682,13 @@ namespace Torrimex.Navsuite.Data.LocalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                AlbumDataTable cln = ((AlbumDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnImage = base.Columns["Image"];
                 this.columnName = base.Columns["Name"];
@@ -734,6 +762,13 @@ namespace Torrimex.Navsuite.Data.LocalData {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ArtistDataTable cln = ((ArtistDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnArtistName = base.Columns["ArtistName"];
             }
@@ -780,6 +815,13 @@ namespace Torrimex.Navsuite.Data.LocalData {
                 get {
                     return this.columnGenre;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                GenreDataTable cln = ((GenreDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -134,6 +134,9 @@ namespace Torrimex.Navsuite.Data.Tests
             clone.Mode.Rows.Add(mode);
             Assert.Equal("Video", mode.CurrentUIMode);
             Assert.Equal(3, clone.Relations.Count);
+
+            var albums = (EntertainmentApplicationData.AlbumDataTable)data.Album.Copy();
+            Assert.Equal("Blue Nights", ((EntertainmentApplicationData.AlbumRow)albums.Rows[0]).Name);
         }
     }
 }

@@ -230,6 +230,9 @@ namespace Torrimex.Navsuite.Data.Tests
             clone.Album.Rows.Add(album);
             Assert.Equal(1, album.AlbumID);
             Assert.Equal(8, clone.Relations.Count);
+
+            var tracks = (MusicLibrary.TrackDataTable)library.Track.Copy();
+            Assert.Equal("Track 2", ((MusicLibrary.TrackRow)tracks.Rows[1]).Name);
         }
     }
 }
