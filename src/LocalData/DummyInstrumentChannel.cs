@@ -34,9 +34,9 @@ namespace Torrimex.Navsuite.Data.LocalData {
             this.InitClass();
             // One handler serves both the Tables and the Relations collections. SchemaChanged
             // looks only at the action, not at which collection raised it.
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += schemaChangedHandler1;
-            base.Relations.CollectionChanged += schemaChangedHandler1;
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
             this.EndInit();
         }
         
